@@ -349,17 +349,17 @@ namespace com.obrotro.wi.accountselfservice.aspnet
 		/// </summary>
 		private com.obrotro.wi.accountselfservice.aspnet.generated.RequestedServicesType getRequestedServices(AccountTask task)
 		{
-			com.obrotro.wi.accountselfservice.aspnet.generated.ServiceType[] services = null;
+			ServiceType[] services = null;
 			if (task == AccountTask.ACCOUNT_UNLOCK)
 			{
-				services = new com.obrotro.wi.accountselfservice.aspnet.generated.ServiceType[1];
-				services[0] = com.obrotro.wi.accountselfservice.aspnet.generated.ServiceType.SSAU;
+				services = new ServiceType[1];
+				services[0] = ServiceType.SSAU;
 			}
 			else if (task == AccountTask.PASSWORD_RESET)
 			{
-				services = new com.obrotro.wi.accountselfservice.aspnet.generated.ServiceType[2];
-				services[0] = com.obrotro.wi.accountselfservice.aspnet.generated.ServiceType.SSPR;
-				services[1] = com.obrotro.wi.accountselfservice.aspnet.generated.ServiceType.Store_UKR;
+				services = new ServiceType[2];
+				services[0] = ServiceType.SSPR;
+				services[1] = ServiceType.Store_UKR;
 			}
 			return new com.obrotro.wi.accountselfservice.aspnet.generated.RequestedServicesType(services);
 		}
