@@ -146,9 +146,8 @@ namespace CpmStub
 
 		private static string[] AuthenticateQBA2(XmlElement call)
 		{
-			string token = Param(call, "authToken");
-			Session session;
-			if (token == null || !sessions.TryGetValue(token, out session) || session.isAuthenticated)
+			Session session = SessionOf(call);
+			if (session == null || session.isAuthenticated)
 			{
 				throw new Fault("TaskDenied", "No authentication in progress");
 			}
@@ -192,7 +191,7 @@ namespace CpmStub
 				}
 				Changed(session.user, "authenticated");
 			}
-			return new string[] { "AuthenticateQBA2Result", state + "</NextQuestionState>", "authToken", token };
+			return new string[] { "AuthenticateQBA2Result", state + "</NextQuestionState>", "authToken", Param(call, "authToken") };
 		}
 
 		private static string[] UnlockAccount(XmlElement call)
@@ -238,14 +237,20 @@ namespace CpmStub
 		/// </summary>
 		private static Session Authenticated(XmlElement call, string service)
 		{
-			Session session;
-			string token = Param(call, "authToken");
-			if (token == null || !sessions.TryGetValue(token, out session) || !session.isAuthenticated ||
-				!session.services.Contains(service))
+			Session session = SessionOf(call);
+			if (session == null || !session.isAuthenticated || !session.services.Contains(service))
 			{
 				throw new Fault("TaskDenied", "The session is not authenticated for " + service);
 			}
 			return session;
+		}
+
+		/* The session of the call's token, or null. */
+		private static Session SessionOf(XmlElement call)
+		{
+			Session session;
+			string token = Param(call, "authToken");
+			return (token != null && sessions.TryGetValue(token, out session) ? session : null);
 		}
 
 		private static void CheckNotLockedOut(XmlElement user)
