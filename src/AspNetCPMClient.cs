@@ -67,9 +67,9 @@ namespace com.obrotro.wi.accountselfservice.aspnet
 			String url = (baseUrl.EndsWith("/") ? baseUrl : baseUrl + "/");
 			try
 			{
-				Uri testIt = new Uri(url);
+				new Uri(url);
 			}
-			catch (UriFormatException ufe)
+			catch (UriFormatException)
 			{
 				throw new ServiceCommunicationException("CPMServiceBadURL", new object[] { baseUrl });
 			}

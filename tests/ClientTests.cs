@@ -7,7 +7,7 @@ using Xunit;
 namespace Security.Tests
 {
 	/// <summary>
-	/// The client's jobs, through ASPNetContextFactory, against the stand-in CPM server.
+	/// What the client does, through ASPNetContextFactory, against the stand-in CPM server.
 	/// </summary>
 	public class ClientTests : IDisposable
 	{
